@@ -296,8 +296,8 @@ namespace ASP {
             this.UpdatePanel20 = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control6));
             @__ctrl.ID = "UpdatePanel20";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Width", "100px");
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: auto;\r\n                                        margin-left: -490px;");
+            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("Width", "100px");
+            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "height: auto;\r\n                                        margin-left: -490px;");
             return @__ctrl;
         }
         
@@ -672,8 +672,546 @@ namespace ASP {
             this.upnlQuestionImage = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control33));
             @__ctrl.ID = "upnlQuestionImage";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Width", "100px");
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height: auto;");
+            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("Width", "100px");
+            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "height: auto;");
+            return @__ctrl;
+        }
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public questionmod_consolidate_question_paper_master_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/questionmod/Consolidate_question_paper_master.aspx";
+            if ((global::ASP.questionmod_consolidate_question_paper_master_aspx.@__initialized == false)) {
+                global::ASP.questionmod_consolidate_question_paper_master_aspx.@__stringResource = this.ReadStringResource();
+                global::ASP.questionmod_consolidate_question_paper_master_aspx.@__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.questionmod_consolidate_question_paper_master_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private void @__BuildControlTree(questionmod_consolidate_question_paper_master_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 3050, true));
+            
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            
+            System.Web.UI.ScriptManager @__ctrl1;
+            @__ctrl1 = this.__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <center>\r\n            "));
+            
+            System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControllblErrSearch();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br />\r\n            "));
+            
+            System.Web.UI.WebControls.Button @__ctrl3;
+            @__ctrl3 = this.__BuildControlbtnQuestionMaster();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            
+            System.Web.UI.WebControls.Button @__ctrl4;
+            @__ctrl4 = this.__BuildControlbtnAddQuestion();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </center>\r\n        "));
+            
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5;
+            @__ctrl5 = this.__BuildControldivQuestionMaster();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl6;
+            @__ctrl6 = this.__BuildControlAdd_questiontype();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl7;
+            @__ctrl7 = this.__BuildControlimgdiv3();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl8;
+            @__ctrl8 = this.__BuildControlimgdiv2();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblErrSearch() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblErrSearch = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblErrSearch";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnQuestionMaster() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnQuestionMaster = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnQuestionMaster";
+            @__ctrl.Text = "Question Master";
+            @__ctrl.CssClass = "textbox textbox1 btn1";
+            @__ctrl.Click += new System.EventHandler(this.btnQuestionMaster_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnAddQuestion() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnAddQuestion = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnAddQuestion";
+            @__ctrl.Text = "Add Question";
+            @__ctrl.CssClass = "textbox textbox1 btn1";
+            @__ctrl.Click += new System.EventHandler(this.btnAddQuestion_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivQuestionMaster() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divQuestionMaster = @__ctrl;
+            @__ctrl.ID = "divQuestionMaster";
+            @__ctrl.Visible = true;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <center>\r\n                "));
+            
+            System.Web.UI.WebControls.ImageButton @__ctrl1;
+            @__ctrl1 = this.__BuildControlimgbtnQuestionMaster();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <div class=\"table\" style=\"width: 792px; text-align: left;\">\r\n                    "));
+            
+            System.Web.UI.WebControls.RadioButtonList @__ctrl2;
+            @__ctrl2 = this.__BuildControlrblObjectiveDescriptive();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl3;
+            @__ctrl3 = this.__BuildControldivQuestionImage();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            
+            System.Web.UI.WebControls.Panel @__ctrl4;
+            @__ctrl4 = this.__BuildControlpnlQuestionContent();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                </div>\r\n            </center>\r\n        "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButton1() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.ImageButton1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ImageButton1";
+            @__ctrl.ImageUrl = "~/images/close.png";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute;\r\n                        margin-top: 10px; margin-left: 439px;");
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton1_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.RadioButton __BuildControlrb_object() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rb_object = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "rb_object";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.GroupName = "questionmode";
+            @__ctrl.Text = "Objective";
+            @__ctrl.Checked = true;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rb_dropdown_CheckedChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.RadioButton __BuildControlrb_discript() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rb_discript = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "rb_discript";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.GroupName = "questionmode";
+            @__ctrl.Text = "Descriptive";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rb_discript_CheckedChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlcb_imagqstn() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.cb_imagqstn = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "cb_imagqstn";
+            @__ctrl.Text = "Image Question";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.cb_imagqstn_CheckedChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlcb_matchthefollowing() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.cb_matchthefollowing = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "cb_matchthefollowing";
+            @__ctrl.Text = "Match The Following";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.cb_matchthefollowing_CheckedChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.FileUpload __BuildControlimg_uplod() {
+            System.Web.UI.WebControls.FileUpload @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.FileUpload();
+            this.img_uplod = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "img_uplod";
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlimgQuestions() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.imgQuestions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "imgQuestions";
+            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_question() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_question = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_question";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Question :";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmarks() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmarks = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblmarks";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "Marks :";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_noof_question() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_noof_question = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_noof_question";
+            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "No. of Questions";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_no_option() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_no_option = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbl_no_option";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "No. of Options";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_questionname() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_questionname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_questionname";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(437D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autocomplete", "off");
+            @__ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
+            @__ctrl.CssClass = "textbox  txtheight2 noresize";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: auto;");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_marks() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_marks = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_marks";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autocomplete", "off");
+            @__ctrl.MaxLength = 3;
+            @__ctrl.CssClass = "textbox  txtheight2";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_qstcount() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_qstcount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_qstcount";
+            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autocomplete", "off");
+            @__ctrl.MaxLength = 1;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "textbox  txtheight2";
+            @__ctrl.TextChanged += new System.EventHandler(this.txt_qstcount_OnTextChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_nooption() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txt_nooption = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txt_nooption";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autocomplete", "off");
+            @__ctrl.MaxLength = 1;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "textbox  txtheight2";
+            @__ctrl.TextChanged += new System.EventHandler(this.Txt_nooption_OnTextChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender1() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender1";
+            @__ctrl.TargetControlID = "txt_nooption";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender2() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender2";
+            @__ctrl.TargetControlID = "txt_marks";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender3() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredTextBoxExtender3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender3";
+            @__ctrl.Visible = false;
+            @__ctrl.TargetControlID = "txt_qstcount";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private void __BuildControl__control7(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+            @__ctrl.Add(this.BuildOptionSnoField());
+            @__ctrl.Add(CreateHeaderField("Question", this.BoundTextBoxTemplate("txt_qstn", "qstn")));
+            @__ctrl.Add(CreateHeaderField("Answer", this.BoundTextBoxTemplate("txt_ans", "answer")));
+        }
+        
+        // The template of a column whose item is a text box bound to `field`.
+        private System.Web.UI.BuildTemplateMethod BoundTextBoxTemplate(string id, string field) {
+            return container => ((System.Web.UI.IParserAccessor)(container)).AddParsedSubObject(this.BuildTemplateTextBox(id, (sender, e) =>
+                ((System.Web.UI.WebControls.TextBox)(sender)).Text = System.Convert.ToString(this.Eval(field), System.Globalization.CultureInfo.CurrentCulture)));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private void __BuildControl__control10(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+            @__ctrl.Add(this.BuildOptionSnoField());
+            @__ctrl.Add(CreateHeaderField("Option", this.BoundTextBoxTemplate("txt_option", "option")));
+            @__ctrl.Add(CreateHeaderField("Answer", this.__BuildControl__control12));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private void __BuildControl__control12(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.WebControls.CheckBox @__ctrl1;
+            @__ctrl1 = new System.Web.UI.WebControls.CheckBox();
+            @__ctrl1.TemplateControl = this;
+            @__ctrl1.ApplyStyleSheetSkin(this);
+            @__ctrl1.ID = "cb_answer";
+            @__ctrl1.AutoPostBack = true;
+            @__ctrl1.CheckedChanged += new System.EventHandler(this.cb_answer_CheckedChanged);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.GridView __BuildControlgridView2() {
+            System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.gridView2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "gridView2";
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            this.__BuildControl__control7(@__ctrl.Columns);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.GridView __BuildControlgridView1() {
+            System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.gridView1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "gridView1";
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            this.__BuildControl__control10(@__ctrl.Columns);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.HiddenField __BuildControlFinAns() {
+            System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.HiddenField();
+            this.FinAns = @__ctrl;
+            @__ctrl.ID = "FinAns";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.WebControls.HiddenField __BuildControlanscount() {
+            System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.HiddenField();
+            this.anscount = @__ctrl;
+            @__ctrl.ID = "anscount";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControloptionqstn() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.optionqstn = @__ctrl;
+            @__ctrl.ID = "optionqstn";
+            @__ctrl.Visible = true;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    <center>\r\n                                                        "));
+            
+            System.Web.UI.WebControls.GridView @__ctrl1;
+            @__ctrl1 = this.__BuildControlgridView1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            
+            System.Web.UI.WebControls.HiddenField @__ctrl2;
+            @__ctrl2 = this.__BuildControlFinAns();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+            
+            System.Web.UI.WebControls.HiddenField @__ctrl3;
+            @__ctrl3 = this.__BuildControlanscount();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    </center>\r\n                                                "));
             return @__ctrl;
         }
     }

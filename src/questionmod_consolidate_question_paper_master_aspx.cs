@@ -38,9 +38,9 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control77(System.Web.UI.WebControls.DataControlFieldCollection __ctrl) {
-            System.Web.UI.WebControls.TemplateField @__ctrl1 = this.__BuildControl__control78();
+            System.Web.UI.WebControls.TemplateField @__ctrl1 = this.BuildOptionSnoField();
             __ctrl.Add(@__ctrl1);
-            System.Web.UI.WebControls.TemplateField @__ctrl2 = this.__BuildControl__control82();
+            System.Web.UI.WebControls.TemplateField @__ctrl2 = this.BuildOptionTextField();
             __ctrl.Add(@__ctrl2);
             System.Web.UI.WebControls.TemplateField @__ctrl3 = this.__BuildControl__control85();
             __ctrl.Add(@__ctrl3);
@@ -94,13 +94,13 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl3 = this.__BuildControldivQuestionOption();
             __parser.AddParsedSubObject(@__ctrl3);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <center>\r\n                                    "));
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4 = this.__BuildControldivMatches();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4 = this.BuildDivMatches();
             __parser.AddParsedSubObject(@__ctrl4);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </center>\r\n                                <center>\r\n                                    "));
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5 = this.__BuildControldivParagraph();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5 = this.BuildDivParagraph();
             __parser.AddParsedSubObject(@__ctrl5);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </center>\r\n                                "));
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl6 = this.__BuildControldivTypeChoice();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl6 = this.BuildDivTypeChoice();
             __parser.AddParsedSubObject(@__ctrl6);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <center>\r\n                                    "));
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl7 = this.__BuildControldivOptions();

@@ -8,96 +8,6 @@ namespace ASP {
     
     public partial class questionmod_consolidate_question_paper_master_aspx : global::Consolidate_question_paper_master, System.Web.IHttpHandler {
         
-        /// <summary>
-        /// divParagraph control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divParagraph;
-        
-        /// <summary>
-        /// gvParagraph control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.GridView gvParagraph;
-        
-        /// <summary>
-        /// divMatches control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divMatches;
-        
-        /// <summary>
-        /// divMatchContent control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divMatchContent;
-        
-        /// <summary>
-        /// gvMatchQuestion control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.GridView gvMatchQuestion;
-        
-        /// <summary>
-        /// divTypeChoice control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divTypeChoice;
-        
-        /// <summary>
-        /// lblNoofOptions control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblNoofOptions;
-        
-        /// <summary>
-        /// txtNoofOptionsCount control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtNoofOptionsCount;
-        
-        /// <summary>
-        /// filter control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender filter;
-        
-        /// <summary>
-        /// chkNeedOptions control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.CheckBox chkNeedOptions;
-
         private static readonly System.Drawing.Color HeaderBackColor = System.Drawing.Color.FromArgb(12, 166, 202);
 
         private const string CellStyle = "margin: 0px; display: table-cell; width: 80%;";
@@ -257,7 +167,7 @@ namespace ASP {
         }
 
         private void BuildMatchQuestionColumns(DataControlFieldCollection columns) {
-            columns.Add(BuildMatchSnoField());
+            columns.Add(this.__BuildControl__control58());
             columns.Add(BuildMatchQuestionField());
             columns.Add(BuildMatchAnswerField());
         }
