@@ -19,7 +19,7 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
         {
             if (!IsPostBack)
             {
-                BindQMarks("");
+                BindQMarks(LoadQuestionBank().Tables["QMarks"], "");
             }
             else
             {
@@ -49,13 +49,17 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
 
     #region QuestionBank
 
+    private string QuestionBankPath
+    {
+        get { return Server.MapPath("~/App_Data/QuestionBank.xml"); }
+    }
+
     private DataSet LoadQuestionBank()
     {
         DataSet questionBank = new DataSet("QuestionBank");
-        string path = Server.MapPath("~/App_Data/QuestionBank.xml");
-        if (File.Exists(path))
+        if (File.Exists(QuestionBankPath))
         {
-            questionBank.ReadXml(path);
+            questionBank.ReadXml(QuestionBankPath);
             return questionBank;
         }
 
@@ -77,9 +81,8 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
 
     private void SaveQuestionBank(DataSet questionBank)
     {
-        string path = Server.MapPath("~/App_Data/QuestionBank.xml");
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        questionBank.WriteXml(path, XmlWriteMode.WriteSchema);
+        Directory.CreateDirectory(Path.GetDirectoryName(QuestionBankPath));
+        questionBank.WriteXml(QuestionBankPath, XmlWriteMode.WriteSchema);
     }
 
     private static int NewQuestionID(DataTable questions)
@@ -129,10 +132,10 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
 
     #region Marks
 
-    private void BindQMarks(string selected)
+    private void BindQMarks(DataTable qmarks, string selected)
     {
         ddlQMarks.Items.Clear();
-        foreach (DataRow mark in LoadQuestionBank().Tables["QMarks"].Rows)
+        foreach (DataRow mark in qmarks.Rows)
         {
             ddlQMarks.Items.Add(Convert.ToString(mark["Marks"]));
         }
@@ -170,7 +173,7 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
 
             qmarks.Rows.Add(marks);
             SaveQuestionBank(questionBank);
-            BindQMarks(marks);
+            BindQMarks(qmarks, marks);
             ShowAlert("Saved Successfully");
         }
         catch (Exception ex)
@@ -201,12 +204,13 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
         try
         {
             DataSet questionBank = LoadQuestionBank();
-            foreach (DataRow mark in questionBank.Tables["QMarks"].Select().Where(row => Convert.ToString(row["Marks"]) == ddlQMarks.SelectedValue))
+            DataTable qmarks = questionBank.Tables["QMarks"];
+            foreach (DataRow mark in qmarks.Select().Where(row => Convert.ToString(row["Marks"]) == ddlQMarks.SelectedValue))
             {
-                mark.Delete();
+                qmarks.Rows.Remove(mark);
             }
             SaveQuestionBank(questionBank);
-            BindQMarks("");
+            BindQMarks(qmarks, "");
             divWarning.Visible = false;
             ShowAlert("Deleted Successfully");
         }
