@@ -676,11 +676,11 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
                         ar.Add("0");
                     }
                 }
-                anscount.Value = Convert.ToString(i);
-                FinAns.Value = String.Join(",", ar.ToArray());
 
                 
             }
+            anscount.Value = Convert.ToString(i);
+            FinAns.Value = String.Join(",", ar.ToArray());
         }
 
         catch (Exception ex)

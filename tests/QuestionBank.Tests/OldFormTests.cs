@@ -87,6 +87,12 @@ public class OldFormTests(Host host)
         await page.Post(target: "txt_nooption", values: new() { ["txt_nooption"] = "2" });
         await page.Post(button: "btn_Savequestion", values: new() { ["txt_questionname"] = "Which?", ["txt_marks"] = "1" });
         Assert.Equal("Please Select Answer", page.Text("lbl_alert"));
+        await page.Post(button: "btn_errorclose1");
+        await page.Post(target: "gridView1$ctl02$cb_answer", values: new() { ["gridView1$ctl02$cb_answer"] = "on" });
+        await page.Post(target: "gridView1$ctl03$cb_answer", values: new() { ["gridView1$ctl03$cb_answer"] = "on" });
+        Assert.Equal("2", page.Value("anscount"));
+        await page.Post(button: "btn_Savequestion", values: new() { ["txt_questionname"] = "Which?", ["txt_marks"] = "1" });
+        Assert.Equal("Please Select Answer", page.Text("lbl_alert"));
         Assert.False(System.IO.File.Exists(host.StorePath));
     }
 }
