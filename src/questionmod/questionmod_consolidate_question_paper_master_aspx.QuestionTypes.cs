@@ -1760,7 +1760,7 @@ namespace ASP {
             #line hidden
             
             #line 546 "Consolidate_question_paper_master.aspx.designer.cs"
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderBackColor;
             
             #line default
             #line hidden
