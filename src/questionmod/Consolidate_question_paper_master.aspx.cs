@@ -509,7 +509,7 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
                     {
 
                         DataTable dt = new DataTable();
-                        DataRow dr = default(DataRow);
+                        DataRow dr;
                         dt.Columns.Add("Sno", typeof(string));
                         dt.Columns.Add("qstn", typeof(string));
                         dt.Columns.Add("orderkey", typeof(string));
@@ -574,7 +574,7 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
                     {
 
                         DataTable dt = new DataTable();
-                        DataRow dr = default(DataRow);
+                        DataRow dr;
                         dt.Columns.Add("Sno", typeof(string));
                         dt.Columns.Add("option", typeof(string));
                         dt.Columns.Add("answer", typeof(string));
@@ -630,57 +630,50 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
         {
             
 
-            int i = 0;
+            int checkedCount = 0;
 
-            ArrayList ar = new ArrayList();
+            ArrayList answers = new ArrayList();
 
-            for (int FINDROW = 0; FINDROW < gridView1.Rows.Count; FINDROW++)
+            for (int rowIndex = 0; rowIndex < gridView1.Rows.Count; rowIndex++)
             {
 
-                CheckBox opanswer = (CheckBox)gridView1.Rows[FINDROW].FindControl("cb_answer");
+                CheckBox answer = (CheckBox)gridView1.Rows[rowIndex].FindControl("cb_answer");
 
-                if (Convert.ToString(opanswer.Checked) != "" && Convert.ToString(opanswer.Checked) == "True")
+                if (answer.Checked)
                 {
-                    i += 1;
+                    checkedCount += 1;
                 }
             }
 
 
 
 
-            if (i == 1 || i == 0)
+            if (checkedCount == 1 || checkedCount == 0)
             {
 
-                for (int FINDROW = 0; FINDROW < gridView1.Rows.Count; FINDROW++)
+                for (int rowIndex = 0; rowIndex < gridView1.Rows.Count; rowIndex++)
                 {
-                    CheckBox opanswer = (CheckBox)gridView1.Rows[FINDROW].FindControl("cb_answer");
+                    CheckBox answer = (CheckBox)gridView1.Rows[rowIndex].FindControl("cb_answer");
 
-                    string chkValue = Convert.ToString(opanswer.Checked);
-
-                    if (chkValue != "" && chkValue == "True")
+                    if (answer.Checked)
                     {
 
-                        if (chkValue == "True")
-                        {
+                        answers.Add("1");
 
-                            ar.Add("1");
-
-                        }
-
-                        opanswer.Checked = true;
+                        answer.Checked = true;
                         
                     }
                     else
                     {
 
-                        ar.Add("0");
+                        answers.Add("0");
                     }
                 }
 
                 
             }
-            anscount.Value = Convert.ToString(i);
-            FinAns.Value = String.Join(",", ar.ToArray());
+            anscount.Value = Convert.ToString(checkedCount);
+            FinAns.Value = String.Join(",", answers.ToArray());
         }
 
         catch (Exception ex)
@@ -793,7 +786,7 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
 
 
     }
-    protected void rb_dropdown_CheckedChanged(object sender, EventArgs e)
+    protected void rb_object_CheckedChanged(object sender, EventArgs e)
     {
         if (rb_discript.Checked == false)
         {

@@ -871,7 +871,7 @@ namespace ASP {
             @__ctrl.Text = "Objective";
             @__ctrl.Checked = true;
             @__ctrl.AutoPostBack = true;
-            @__ctrl.CheckedChanged += new System.EventHandler(this.rb_dropdown_CheckedChanged);
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rb_object_CheckedChanged);
             return @__ctrl;
         }
         
