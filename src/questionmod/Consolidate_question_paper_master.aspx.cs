@@ -162,6 +162,10 @@ public partial class Consolidate_question_paper_master : System.Web.UI.Page
         try
         {
             string marks = txtAddQmark.Text.Trim();
+            if (marks == "")
+            {
+                return;
+            }
             DataSet questionBank = LoadQuestionBank();
             DataTable qmarks = questionBank.Tables["QMarks"];
             divAddQmarks.Visible = false;

@@ -28,6 +28,11 @@ public class MarksTests(Host host)
 
         Assert.Equal("Marks Already Exists", (await AddMark(page, "5")).Alert);
         Assert.Equal(new[] { "5", "10" }, (await host.Open()).Options("ddlQMarks"));
+
+        await page.Post(button: "btnAddQMarks");
+        await page.Post(button: "btnSaveAddQMarks", values: new() { ["txtAddQmark"] = " " });
+        Assert.True(page.Has("divAddQmarks"));
+        Assert.Equal(new[] { "5", "10" }, (await host.Open()).Options("ddlQMarks"));
     }
 
     [Fact]
